@@ -16,7 +16,7 @@ namespace Agilent.SignalStudio.DemoFile
         {
             Stream Astream = assembly.GetManifestResourceStream("Agilent.SignalStudio.DemoFile.DemoPal.ts");
             byte[] Dest = new byte[Astream.Length];
-            Astream.Read(Dest, 0, (int)Dest.Length);
+            Astream.Read(Dest, 0, Dest.Length);
             Astream.Close();
             return Dest;
         }
@@ -25,7 +25,7 @@ namespace Agilent.SignalStudio.DemoFile
         {
             Stream Astream = assembly.GetManifestResourceStream("Agilent.SignalStudio.DemoFile.DemoNTSC.ts");
             byte[] Dest = new byte[Astream.Length];
-            Astream.Read(Dest, 0, (int)Dest.Length);
+            Astream.Read(Dest, 0, Dest.Length);
             Astream.Close();
             return Dest;
         }
@@ -34,7 +34,7 @@ namespace Agilent.SignalStudio.DemoFile
         {
             Stream Astream = assembly.GetManifestResourceStream("Agilent.SignalStudio.DemoFile.DemoHD.ts");
             byte[] Dest = new byte[Astream.Length];
-            Astream.Read(Dest, 0, (int)Dest.Length);
+            Astream.Read(Dest, 0, Dest.Length);
             Astream.Close();
             return Dest;
         }
@@ -43,7 +43,7 @@ namespace Agilent.SignalStudio.DemoFile
         {
             Stream Astream = assembly.GetManifestResourceStream("Agilent.SignalStudio.DemoFile.DemoOneseg.ts");
             byte[] Dest = new byte[Astream.Length];
-            Astream.Read(Dest, 0, (int)Dest.Length);
+            Astream.Read(Dest, 0, Dest.Length);
             Astream.Close();
             return Dest;
         }
@@ -52,7 +52,7 @@ namespace Agilent.SignalStudio.DemoFile
         {
             Stream Astream = assembly.GetManifestResourceStream("Agilent.SignalStudio.DemoFile.ColorBar_Muxed_4Frame.mfs");
             byte[] Dest = new byte[Astream.Length];
-            Astream.Read(Dest, 0, (int)Dest.Length);
+            Astream.Read(Dest, 0, Dest.Length);
             Astream.Close();
             return Dest;
         }
